@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+using UIAutomationClient;
+
+namespace AddCom
+{
+    [Guid("298D881C-E2A3-4638-B872-73EADE25511C")]
+    
+    public interface AddComInterface
+    {
+        [DispId(1)]
+        int iadd(int a, int b);
+        [DispId(2)]
+        float ladd(float a, float b);
+        [DispId(3)]
+        bool doit(IntPtr windowHandle);
+
+    }
+
+
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace UIAutomationClient
+{
+    [Guid("30CBE57D-D9D0-452A-AB13-7AC5AC4825EE")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeIdentifier]
+    public interface IUIAutomation 
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IUIAutomationElement ElementFromPoint([In] tagPOINT pt);
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    [TypeIdentifier("944de083-8fb8-45cf-bcb7-c477acb2f897", "UIAutomationClient.tagPOINT")]
+    public struct tagPOINT
+    {
+        public int x;
+        public int y;
+    }
+}
