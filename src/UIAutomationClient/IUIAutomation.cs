@@ -21,4 +21,13 @@ namespace UIAutomationClient
         public int x;
         public int y;
     }
+
+    [Guid("D22108AA-8AC5-49A5-837B-37BBB3D7591E")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeIdentifier]
+    public interface IUIAutomationElement
+    {
+        IntPtr CurrentNativeWindowHandle { get; }
+    }
 }
