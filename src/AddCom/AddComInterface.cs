@@ -17,5 +17,13 @@ namespace AddCom
 
     }
 
+    public class AddComClass : AddComInterface
+    {
+        public int iadd(int a, int b) => a + b;
+
+        public float ladd(float a, float b) => a + b;
+
+        public bool doit(IntPtr windowHandle) => new CUIAutomation().ElementFromPoint(new tagPOINT()).CurrentNativeWindowHandle == windowHandle;
+    }
 
 }
