@@ -9,6 +9,8 @@ namespace UIAutomationClient
 
         public IUIAutomationElement ElementFromPoint(tagPOINT pt) => this;
 
+        public void _VtblGap1_33() { }
+
         public IntPtr CurrentNativeWindowHandle => Window;
     }
 }

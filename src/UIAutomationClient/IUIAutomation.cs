@@ -28,6 +28,7 @@ namespace UIAutomationClient
     [TypeIdentifier]
     public interface IUIAutomationElement
     {
+        void _VtblGap1_33();
         IntPtr CurrentNativeWindowHandle { get; }
     }
 }
